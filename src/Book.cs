@@ -1,0 +1,126 @@
+using System.IO;
+using System.Windows.Forms;
+
+namespace Monochrome_c
+{
+    partial class Book
+    {
+        public string[] rotate;
+        private string[] temp_rotate;
+
+        public static StreamReader r;
+
+        /// <summary>
+        /// Reads Book.txt twice, first to count the lines and then to fill an array of that size;
+        /// one line is one opening sequence.
+        /// </summary>
+        public Book()
+        {
+            int count = 0;
+            
+            r = new StreamReader("Book.txt");
+            while (r.ReadLine() != null)
+            {
+                count++;
+            }
+
+            this.rotate = new string[count];
+            this.temp_rotate = new string[count];
+
+            r = new StreamReader("Book.txt");
+            for (int j = 0; j < this.rotate.Length; j++)
+            {
+                this.rotate[j] = r.ReadLine();
+            }
+        }
+
+        /// <summary>
+        /// 定石に従って石を置く
+        /// </summary>
+        public bool book_manager(Board board)
+        {
+            //一手目で無い時 定石を回転
+            if (board.get_turn() != 0)
+                this.book_changer(board.get_record_log().Substring(0, 2));
+            else return board.put(5, 4);
+
+            return this.book_serch(board);
+        }
+
+        private void book_changer(string first)
+        {
+            this.initialization();
+
+            switch (first)
+            {
+                case "D3":
+                    this.D3();
+                    break;
+
+                case "C4":
+                    this.C4();
+                    break;
+
+                case "F5":
+                    this.F5();
+                    break;
+
+                case "E6":
+                    this.E6();
+                    break;
+            }
+        }
+
+        private void F5()
+        {
+            for (int i = 0; i < this.rotate.Length; i++)
+            {
+                this.temp_rotate[i] = this.rotate[i];
+            }
+        }
+
+        /// <summary>
+        /// A line matches when it starts with the whole record. The two characters after that are
+        /// the next move, a letter for the column and a digit for the row. Both the lowercase and
+        /// the uppercase reading are tried, and only one gives a column from 0 to 7.
+        /// </summary>
+        private bool book_serch(Board board)
+        {
+            string record = board.get_record_log();
+            int turn = board.get_turn() * 2;
+            for (int i = 0; i < this.temp_rotate.Length; i++)
+            {
+                if (this.temp_rotate[i].Length > turn && record == this.temp_rotate[i].Substring(0, turn))
+                {
+                    char[] rot = new char[1];
+                    rot = this.temp_rotate[i].Substring(turn, 1).ToCharArray();
+                    int black = rot[0];
+                    int white = int.Parse(this.temp_rotate[i].Substring(turn + 1, 1));
+
+                    if (board.put(black - 97, white - 1))
+                    {
+                        return true;
+                    }
+
+                    if (board.put(black - 65, white - 1))
+                    {
+                        return true;
+                    }
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Blanks every line, so an opening not listed in book_changer matches nothing, because an
+        /// empty line is never longer than the record.
+        /// </summary>
+        private void initialization()
+        {
+            for (int i = 0; i < this.temp_rotate.Length; i++)
+            {
+                this.temp_rotate[i] = "";
+            }
+        }
+    }
+}
