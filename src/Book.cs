@@ -79,6 +79,56 @@ namespace Monochrome_c
             }
         }
 
+        //F5 を D3 に写す対称 (x, y) -> (7-y, 7-x)
+        private void D3()
+        {
+            this.symmetry("D3");
+        }
+
+        //F5 を C4 に写す対称 (x, y) -> (7-x, 7-y)
+        private void C4()
+        {
+            this.symmetry("C4");
+        }
+
+        //F5 を E6 に写す対称 (x, y) -> (y, x)
+        private void E6()
+        {
+            this.symmetry("E6");
+        }
+
+        /// <summary>
+        /// 定石を一手ずつ盤の対称で写す 大文字小文字はそのまま残す
+        /// </summary>
+        private void symmetry(string first)
+        {
+            for (int i = 0; i < this.rotate.Length; i++)
+            {
+                string line = "";
+                for (int j = 0; j + 1 < this.rotate[i].Length; j += 2)
+                {
+                    int letter = char.IsUpper(this.rotate[i][j]) ? 65 : 97;
+                    int x = this.rotate[i][j] - letter;
+                    int y = this.rotate[i][j + 1] - '1';
+                    int new_x = y, new_y = x;
+
+                    if (first == "D3")
+                    {
+                        new_x = 7 - y;
+                        new_y = 7 - x;
+                    }
+                    else if (first == "C4")
+                    {
+                        new_x = 7 - x;
+                        new_y = 7 - y;
+                    }
+
+                    line += ((char)(new_x + letter)).ToString() + (new_y + 1).ToString();
+                }
+                this.temp_rotate[i] = line;
+            }
+        }
+
         /// <summary>
         /// A line matches when it starts with the whole record. The two characters after that are
         /// the next move, a letter for the column and a digit for the row. Both the lowercase and
