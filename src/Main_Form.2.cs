@@ -19,12 +19,14 @@ namespace Monochrome_c
 		private void InitializeComponentPart2() {
             this.menu_forward.Size = new System.Drawing.Size(237, 22);
             this.menu_forward.Text = "一手進める(&F)";
+            this.menu_forward.Click += new System.EventHandler(this.redo);
             // 
             // menu_end
             // 
             this.menu_end.Name = "menu_end";
             this.menu_end.Size = new System.Drawing.Size(237, 22);
             this.menu_end.Text = "最後まで進める(&E)";
+            this.menu_end.Click += new System.EventHandler(this.end);
             // 
             // toolStripSeparator3
             // 

@@ -431,6 +431,11 @@ namespace Monochrome_c {
             Others.turn_change_flag = false;
         }
 
+        //閉じるメニューの機能
+        private void close(object sender, EventArgs e) {
+            Close();
+        }
+
         //オンラインヘルプの機能
         private void help(object sender, EventArgs e) {
             Process.Start("help.html");

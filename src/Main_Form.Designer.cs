@@ -955,6 +955,7 @@ namespace Monochrome_c
             this.menu_close.Name = "menu_close";
             this.menu_close.Size = new System.Drawing.Size(143, 22);
             this.menu_close.Text = "閉じる(&C)";
+            this.menu_close.Click += new System.EventHandler(this.close);
             // 
             // menu_bar_option
             // 
@@ -1005,12 +1006,14 @@ namespace Monochrome_c
             this.menu_start.Name = "menu_start";
             this.menu_start.Size = new System.Drawing.Size(237, 22);
             this.menu_start.Text = "最初に戻る(&S)";
+            this.menu_start.Click += new System.EventHandler(this.start);
             // 
             // menu_back
             // 
             this.menu_back.Name = "menu_back";
             this.menu_back.Size = new System.Drawing.Size(237, 22);
             this.menu_back.Text = "一手戻す(&B)";
+            this.menu_back.Click += new System.EventHandler(this.undo);
             // 
             // menu_forward
             // 

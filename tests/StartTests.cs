@@ -16,17 +16,18 @@ namespace Monochrome_c.Tests
             }
         }
 
+        // 白の CPU が定石で答える 定石は F5 始まりで書かれ、他の初手は盤の対称で写される
         [Theory]
-        [InlineData(5, 4, "F5d6")]
-        [InlineData(3, 2, "D3c5")]
-        [InlineData(2, 3, "C4e3")]
-        [InlineData(4, 5, "E6f4")]
-        public void book_answers_each_first_move_orientation(int x, int y, string record)
+        [InlineData("F5", "F5d6")]
+        [InlineData("D3", "D3c5")]
+        [InlineData("C4", "C4e3")]
+        [InlineData("E6", "E6f4")]
+        public void book_answers_each_first_move_orientation(string first, string record)
         {
-            Board board = new Board();
-            Assert.True(board.put(x, y));
-            Assert.True(new Book().book_manager(board));
-            Assert.Equal(record, board.get_record_log());
+            Others.play_flag = true;
+            Game game = Forms.game(Forms.replay(first), new Player(), new Player(1, true, 0, 0));
+            game.cpu_lobby();
+            Assert.Equal(record, Forms.get<Board>(game, "board").get_record_log());
         }
     }
 }
