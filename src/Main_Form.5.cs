@@ -148,6 +148,13 @@ namespace Monochrome_c {
             // when undoing past the first move.
             if (log_list.Items.Count > 0) {
                 log_list.Items.RemoveAt(log_list.Items.Count - 1); //棋譜戻し
+                // Mono の ListBox は消した後も表示の先頭位置を残し、無い行を描こうとして止まるので、
+                // 先頭に戻してから最新の行を見せる
+                log_list.TopIndex = 0;
+                if (log_list.Items.Count > 0) {
+                    log_list.SetSelected(log_list.Items.Count - 1, true);
+                    log_list.SetSelected(log_list.Items.Count - 1, false);
+                }
             }
         }
 

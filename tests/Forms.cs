@@ -55,10 +55,17 @@ namespace Monochrome_c.Tests
         public static Game use(Main_Form form, Game game)
         {
             set(form, "game", game);
-            form.GetType().GetMethod("menu_display", ALL).Invoke(form, null);
-            form.GetType().GetMethod("board_display", ALL).Invoke(form, null);
-            form.GetType().GetMethod("information_display", ALL).Invoke(form, null);
+            display(form);
             return game;
+        }
+
+        // 着手の後と同じくメニュー、盤、情報欄を描き直す
+        public static void display(Main_Form form)
+        {
+            foreach (string name in new[] { "menu_display", "board_display", "information_display" })
+            {
+                form.GetType().GetMethod(name, ALL).Invoke(form, null);
+            }
         }
 
         public static Game game(Board board, Player first, Player second)
@@ -95,6 +102,7 @@ namespace Monochrome_c.Tests
             {
                 Assert.True(game.put(char.ToLower(record[i]) - 'a', record[i + 1] - '1'));
                 form.GetType().GetMethod("log_display", ALL).Invoke(form, null);
+                display(form);
             }
         }
 
