@@ -23,6 +23,7 @@ namespace Monochrome_c
             {
                 count++;
             }
+            r.Close();
 
             this.rotate = new string[count];
             this.temp_rotate = new string[count];
@@ -32,6 +33,7 @@ namespace Monochrome_c
             {
                 this.rotate[j] = r.ReadLine();
             }
+            r.Close();
         }
 
         /// <summary>

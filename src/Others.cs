@@ -61,9 +61,10 @@ namespace Monochrome_c
         }
         //XML読み込み
         public static string XML_reader(string key){
-            // Reads through ConfigurationManager, not the config object that is written, so a
-            // value written in this run may not show until the settings are reloaded.
-            return  ConfigurationManager.AppSettings[key];
+            // Reads the same config object that XML_writer saves, so a value written in this run
+            // shows at once.
+            KeyValueConfigurationElement setting = config.AppSettings.Settings[key];
+            return setting == null ? null : setting.Value;
         }
 
         public static void debuger(string str) {

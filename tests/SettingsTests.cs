@@ -39,6 +39,10 @@ namespace Monochrome_c.Tests
                 // 次の起動で読まれる設定ファイルに書かれている
                 KeyValueConfigurationCollection file = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings;
                 Assert.Equal(new[] { "2", "0", "False", "2", "0" }, Array.ConvertAll(keys, key => file[key].Value));
+
+                // 同じ実行の中で作る対局も保存した設定を読む
+                Player read = Forms.get<Player>(new Game(), "first_player");
+                Assert.Equal(new object[] { 2, false, 2, 0 }, new object[] { read.get_type(), read.get_book(), read.get_mid(), read.get_per() });
             }
             finally
             {
