@@ -1018,11 +1018,11 @@ namespace Monochrome_c
             // menu_forward
             // 
             this.menu_forward.Name = "menu_forward";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializeMenusAndMarks();
+            this.InitializeDiscs();
+            this.InitializeDigits();
+            this.InitializeControls();
+            this.EndInitializeComponent();
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Monochrome_c
         /// <summary>
         /// Controls finish initialising before layout resumes, so layout sees their final state.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void EndInitializeComponent()
         {
             ((System.ComponentModel.ISupportInitialize)this.bh3).EndInit();
             ((System.ComponentModel.ISupportInitialize)this.bg4).EndInit();

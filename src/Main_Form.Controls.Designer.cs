@@ -10,7 +10,7 @@ namespace Monochrome_c
 		/// Wires toolbar and board clicks, adds controls, then resumes layout and ends
 		/// initialization.
 		/// </summary>
-		private void InitializeComponentPart5()
+		private void InitializeControls()
 		{
 			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(Main_Form));
 			this.tool_temp_stop.ImageTransparentColor = Color.Magenta;

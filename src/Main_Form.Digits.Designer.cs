@@ -1,6 +1,6 @@
 namespace Monochrome_c {
     partial class Main_Form {
-        private void InitializeComponentPart4() {
+        private void InitializeDigits() {
                     this.black_1_9.TabStop = false;
                     this.black_1_9.Visible = false;
                     // 

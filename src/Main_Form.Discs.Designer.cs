@@ -4,7 +4,7 @@ namespace Monochrome_c {
     
     
     public partial class Main_Form : System.Windows.Forms.Form {
-        private void InitializeComponentPart3() {
+        private void InitializeDiscs() {
 			// 
 			// wh7
 			// 

@@ -9,14 +9,9 @@ using Monochrome_c.Properties;
 
 namespace Monochrome_c
 {
-	/// <summary>
-	/// Description of Main_Form.
-	/// </summary>
-	
 	public partial class Main_Form : Form
 	{
-		//コンポーネントイニシャライザパート２
-		private void InitializeComponentPart2() {
+		private void InitializeMenusAndMarks() {
             this.menu_forward.Size = new System.Drawing.Size(237, 22);
             this.menu_forward.Text = "一手進める(&F)";
             this.menu_forward.Click += new System.EventHandler(this.redo);
