@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using System.Windows.Forms;
-
 namespace Monochrome_c
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using System.IO;
-using System.Windows.Forms;
 
 namespace Monochrome_c
 {

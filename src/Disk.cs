@@ -1,5 +1,3 @@
-using System.Windows.Forms;
-
 namespace Monochrome_c {
     //モノクロゲーム石クラス
     class Disk {

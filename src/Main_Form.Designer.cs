@@ -1,6 +1,5 @@
 namespace Monochrome_c
 {
-    using System;
     public partial class Main_Form : System.Windows.Forms.Form
     {
         private void InitializeComponent()

@@ -1,6 +1,4 @@
 namespace Monochrome_c {
-    using System.Drawing;
-    using System.Windows.Forms;
     
     
     public partial class Main_Form : System.Windows.Forms.Form {

@@ -1,7 +1,4 @@
-using System.ComponentModel;
-using System.IO.Ports;
 using System.Windows.Forms;
-
 
 namespace Monochrome_c
 {

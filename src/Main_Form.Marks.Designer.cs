@@ -1,11 +1,4 @@
-using System;
-using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using System.Collections.Generic;
-
-
-using Monochrome_c.Properties;
 
 namespace Monochrome_c
 {
