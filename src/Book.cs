@@ -2,7 +2,7 @@ using System.IO;
 
 namespace Monochrome_c
 {
-    partial class Book
+    class Book
     {
         public string[] rotate;
         private string[] temp_rotate;
@@ -143,17 +143,15 @@ namespace Monochrome_c
             {
                 if (this.temp_rotate[i].Length > turn && record == this.temp_rotate[i].Substring(0, turn))
                 {
-                    char[] rot = new char[1];
-                    rot = this.temp_rotate[i].Substring(turn, 1).ToCharArray();
-                    int black = rot[0];
-                    int white = int.Parse(this.temp_rotate[i].Substring(turn + 1, 1));
+                    int column = this.temp_rotate[i][turn];
+                    int row = int.Parse(this.temp_rotate[i].Substring(turn + 1, 1));
 
-                    if (board.put(black - 97, white - 1))
+                    if (board.put(column - 97, row - 1))
                     {
                         return true;
                     }
 
-                    if (board.put(black - 65, white - 1))
+                    if (board.put(column - 65, row - 1))
                     {
                         return true;
                     }
