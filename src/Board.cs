@@ -51,15 +51,15 @@ namespace Monochrome_c
             {
                 for (int y = 0; y < 8; y++)
                 {
-                    this.disk[x, y] = new Disk(0);
+                    this.disk[x, y] = new Disk(Others.BLANK);
                 }
             }
             // The diagonal starting position: black on [3,4] and [4,3], white on [3,3] and [4,4].
-            this.disk[3, 4].set_color(1);
-            this.disk[4, 3].set_color(1);
-            this.disk[3, 3].set_color(-1);
-            this.disk[4, 4].set_color(-1);
-            this.color = 1;
+            this.disk[3, 4].set_color(Others.BLACK);
+            this.disk[4, 3].set_color(Others.BLACK);
+            this.disk[3, 3].set_color(Others.WHITE);
+            this.disk[4, 4].set_color(Others.WHITE);
+            this.color = Others.BLACK;
             this.turn = 0;
             for (int x = 0; x < 8; x++)
             {
@@ -90,11 +90,11 @@ namespace Monochrome_c
             {
                 //向いた方向で変換する石の数は10のべき乗で分かっている　それを利用し最終的に反転された石の位置を記録する
 
-                int y1;
+                int letter;
 
                 //対象石が黒#1番、#2番ならA、#3番、#4番ならaを棋譜の先頭に追加するための数値を入れておく
-                if (this.color == 1) y1 = 65;
-                else y1 = 97;
+                if (this.color == Others.BLACK) letter = 65;
+                else letter = 97;
 
                 // Must run before the color changes, because flip places and reverses stones for
                 // the side that is moving.
@@ -108,7 +108,7 @@ namespace Monochrome_c
                 this.log_update(x, y);
 
                 //棋譜テキストの追加
-                this.record += ((char)(x + y1)).ToString() + (y + 1).ToString();
+                this.record += ((char)(x + letter)).ToString() + (y + 1).ToString();
 
                 return true;
             }
@@ -124,7 +124,7 @@ namespace Monochrome_c
         private int put_movility(int x, int y)
         {
             //置こうとしたところに既に石があるなら
-            if (this.disk[y, x].get_color() == 1 || this.disk[y, x].get_color() == -1) return 0;	// false を返して終了
+            if (this.disk[y, x].get_color() == Others.BLACK || this.disk[y, x].get_color() == Others.WHITE) return 0;	// false を返して終了
 
             //縦、斜めの8方向に石を置けるかを求める
             int flip_num1 = 0;		//反転対象石を数える変数
@@ -406,7 +406,7 @@ namespace Monochrome_c
                         char label;
 
                         //(対象石が黒#1番、#2番ならA、#3番、#4番ならa)(y+1)
-                        if (this.color == 1) label = (char)(x + 97);
+                        if (this.color == Others.BLACK) label = (char)(x + 97);
                         else label = (char)(x + 65);
 
                         //棋譜を次の状態にする
@@ -428,7 +428,7 @@ namespace Monochrome_c
             if (this.turn >= 60) return true;
 
             //両者とも置くことができなくなる時
-            if (this.get_movility_count(1) == 0 && this.get_movility_count(-1) == 0) return true;
+            if (this.get_movility_count(Others.BLACK) == 0 && this.get_movility_count(Others.WHITE) == 0) return true;
 
             //それ以外はゲーム続行
             else return false;
@@ -457,123 +457,110 @@ namespace Monochrome_c
         public bool movility(int x, int y, int clr)
         {
             //置こうとしたところに既に石があるなら
-            if (this.disk[y, x].get_color() == 1 || this.disk[y, x].get_color() == -1) return false;	// false を返して終了
+            if (this.disk[y, x].get_color() == Others.BLACK || this.disk[y, x].get_color() == Others.WHITE) return false;	// false を返して終了
 
             //縦、斜めの8方向に石を置けるかを求める 配置できるのならループを抜けて true を返す
 
             //縦上
-            bool X = false;
+            bool flip_found = false;
             for (int i = 1; y - i >= 0; i++)
             {
                 //対象石があるとき もしその直前に自分の石があったら
-                if (this.disk[y - i, x].get_color() == -clr) X = true;
+                if (this.disk[y - i, x].get_color() == -clr) flip_found = true;
                 else
                 {
-                    if (X && this.disk[y - i, x].get_color() == clr) return true;
+                    if (flip_found && this.disk[y - i, x].get_color() == clr) return true;
                     else break;
                 }
             }
 
             //斜め右上
-            X = false;
+            flip_found = false;
             for (int i = 1; y - i >= 0 && x + i < 8; i++)
             {
                 //対象石があるとき もしその直前に自分の石があったら
-                if (this.disk[y - i, x + i].get_color() == -clr) X = true;
+                if (this.disk[y - i, x + i].get_color() == -clr) flip_found = true;
                 else
                 {
-                    if (X && this.disk[y - i, x + i].get_color() == clr) return true;
+                    if (flip_found && this.disk[y - i, x + i].get_color() == clr) return true;
                     else break;
                 }
             }
 
             //横右
-            X = false;
+            flip_found = false;
             for (int i = 1; x + i < 8; i++)
             {
                 //対象石があるとき もしその直前に自分の石があったら
-                if (this.disk[y, x + i].get_color() == -clr) X = true;
+                if (this.disk[y, x + i].get_color() == -clr) flip_found = true;
                 else
                 {
-                    if (X && this.disk[y, x + i].get_color() == clr) return true;
-                    else break;
-                }
-            }
-
-            //横右
-            X = false;
-            for (int i = 1; x + i < 8; i++)
-            {
-                //対象石があるとき もしその直前に自分の石があったら
-                if (this.disk[y, x + i].get_color() == -clr) X = true;
-                else
-                {
-                    if (X && this.disk[y, x + i].get_color() == clr) return true;
+                    if (flip_found && this.disk[y, x + i].get_color() == clr) return true;
                     else break;
                 }
             }
 
             //斜め右下
-            X = false;
+            flip_found = false;
             for (int i = 1; y + i < 8 && x + i < 8; i++)
             {
                 //対象石があるとき もしその直前に自分の石があったら
-                if (this.disk[y + i, x + i].get_color() == -clr) X = true;
+                if (this.disk[y + i, x + i].get_color() == -clr) flip_found = true;
                 else
                 {
-                    if (X && this.disk[y + i, x + i].get_color() == clr) return true;
+                    if (flip_found && this.disk[y + i, x + i].get_color() == clr) return true;
                     else break;
                 }
             }
 
             //縦下
-            X = false;
+            flip_found = false;
             for (int i = 1; y + i < 8; i++)
             {
                 //対象石があるとき もしその直前に自分の石があったら
-                if (this.disk[y + i, x].get_color() == -clr) X = true;
+                if (this.disk[y + i, x].get_color() == -clr) flip_found = true;
                 else
                 {
-                    if (X && this.disk[y + i, x].get_color() == clr) return true;
+                    if (flip_found && this.disk[y + i, x].get_color() == clr) return true;
                     else break;
                 }
             }
 
             //斜め左下
-            X = false;
+            flip_found = false;
             for (int i = 1; y + i < 8 && x - i >= 0; i++)
             {
                 //対象石があるとき もしその直前に自分の石があったら
-                if (this.disk[y + i, x - i].get_color() == -clr) X = true;
+                if (this.disk[y + i, x - i].get_color() == -clr) flip_found = true;
                 else
                 {
-                    if (X && this.disk[y + i, x - i].get_color() == clr) return true;
+                    if (flip_found && this.disk[y + i, x - i].get_color() == clr) return true;
                     else break;
                 }
             }
 
             //横左
-            X = false;
+            flip_found = false;
             for (int i = 1; x - i >= 0; i++)
             {
                 //対象石があるとき もしその直前に自分の石があったら
-                if (this.disk[y, x - i].get_color() == -clr) X = true;
+                if (this.disk[y, x - i].get_color() == -clr) flip_found = true;
                 else
                 {
-                    if (X && this.disk[y, x - i].get_color() == clr) return true;
+                    if (flip_found && this.disk[y, x - i].get_color() == clr) return true;
                     else break;
                 }
             }
 
             //斜め左上
-            X = false;
+            flip_found = false;
             for (int i = 1; y - i >= 0 && x - i >= 0; i++)
             {
                 //対象石があるとき もしその直前に自分の石があったら
-                if (this.disk[y - i, x - i].get_color() == -clr) X = true;
+                if (this.disk[y - i, x - i].get_color() == -clr) flip_found = true;
                 else
                 {
-                    if (X && this.disk[y - i, x - i].get_color() == clr) return true;
+                    if (flip_found && this.disk[y - i, x - i].get_color() == clr) return true;
                     else break;
                 }
             }
@@ -644,7 +631,7 @@ namespace Monochrome_c
             console_log += this.turn.ToString() + " ";	//そして棋譜に手数を追加
 
             //ここから棋譜へ直前の手番を追加
-            if (this.log.get_color(this.turn - 1) == 1) console_log += "● ";
+            if (this.log.get_color(this.turn - 1) == Others.BLACK) console_log += "● ";
             else console_log += "○ ";
 
             //直前に置いた場所を追加
