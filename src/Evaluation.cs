@@ -23,11 +23,11 @@ namespace Monochrome_c
             ret += mobility(board, e) * 67;
             // Liberty, wing, X and C weights are negative, so "ret -= f(-e) * -w" adds the
             // opponent's count. For example, 3 opponent X-squares add 3*449.
-            ret += liberty(board, e) * -13; ;
+            ret += liberty(board, e) * -13;
             ret -= liberty(board, -e) * -13;
-            ret += stable(board, e) * 101; ;
+            ret += stable(board, e) * 101;
             ret -= stable(board, -e) * 101;
-            ret += wing(board, e) * -308; ;
+            ret += wing(board, e) * -308;
             ret -= wing(board, -e) * -308;
             ret += x(board, e) * -449;
             ret -= x(board, -e) * -449;
@@ -58,7 +58,7 @@ namespace Monochrome_c
                         {
                             term++;
                         }
-                        if (k - 1 >= 0 && board.get_disk(k - 1, i + 0) == Others.BLANK)
+                        if (k - 1 >= 0 && board.get_disk(k - 1, i) == Others.BLANK)
                         {
                             term++;
                         }
@@ -74,7 +74,7 @@ namespace Monochrome_c
                         {
                             term++;
                         }
-                        if (k + 1 < 8 && board.get_disk(k + 1, i + 0) == Others.BLANK)
+                        if (k + 1 < 8 && board.get_disk(k + 1, i) == Others.BLANK)
                         {
                             term++;
                         }
@@ -109,7 +109,7 @@ namespace Monochrome_c
                 }
             }
             //一番上の列も取っちゃう
-            if (board.get_disk(7 - 0, 0) == color)
+            if (board.get_disk(7, 0) == color)
             {
 
                 // From the opposite corner, counts at most two discs (i = 0 and 1), so a corner
@@ -142,7 +142,7 @@ namespace Monochrome_c
                 }
             }
             //右端の列をとっちゃう奴
-            if (board.get_disk(7, 7 - 0) == color)
+            if (board.get_disk(7, 7) == color)
             {
 
                 for (int i = 0; board.get_disk(7, 7 - i) == color; i++)
@@ -167,7 +167,7 @@ namespace Monochrome_c
                 }
             }
             //一番下の列
-            if (board.get_disk(7 - 0, 7) == color)
+            if (board.get_disk(7, 7) == color)
             {
 
                 for (int i = 0; board.get_disk(7 - i, 7) == color; i++)
@@ -181,7 +181,7 @@ namespace Monochrome_c
                 }
             }
             //左側の列
-            if (board.get_disk(0, 7 - 7) == color)
+            if (board.get_disk(0, 0) == color)
             {
                 for (int i = 0; board.get_disk(0, i) == color; i++)
                 {
@@ -234,9 +234,9 @@ namespace Monochrome_c
         {
             int term = 0;
             //まずは左上の角が空白であることを確認
-            if (board.get_disk(0, 0) == 0)
+            if (board.get_disk(0, 0) == Others.BLANK)
             {
-                if (board.get_disk(7, 0) == 0)
+                if (board.get_disk(7, 0) == Others.BLANK)
                 {
                     // The loop stops at the first square that is not own colour, so only an
                     // unbroken run reaching i == 6 counts.
@@ -249,7 +249,7 @@ namespace Monochrome_c
                         }
                     }
                 }
-                if (board.get_disk(7, 0) == 0)
+                if (board.get_disk(7, 0) == Others.BLANK)
                 {
                     for (int i = 1; board.get_disk(7 - i, 0) == color; i++)
                     {
@@ -261,9 +261,9 @@ namespace Monochrome_c
                     }
                 }
             }
-            if (board.get_disk(7, 0) == 0)
+            if (board.get_disk(7, 0) == Others.BLANK)
             {
-                if (board.get_disk(7, 7) == 0)
+                if (board.get_disk(7, 7) == Others.BLANK)
                 {
                     for (int i = 1; board.get_disk(7, i) == color; i++)
                     {
@@ -274,7 +274,7 @@ namespace Monochrome_c
                         }
                     }
                 }
-                if (board.get_disk(7, 7) == 0)
+                if (board.get_disk(7, 7) == Others.BLANK)
                 {
                     for (int i = 1; board.get_disk(7, 7 - i) == color; i++)
                     {
@@ -286,9 +286,9 @@ namespace Monochrome_c
                     }
                 }
             }
-            if (board.get_disk(7, 7) == 0)
+            if (board.get_disk(7, 7) == Others.BLANK)
             {
-                if (board.get_disk(0, 7) == 0)
+                if (board.get_disk(0, 7) == Others.BLANK)
                 {
                     for (int i = 1; board.get_disk(i, 7) == color; i++)
                     {
@@ -299,7 +299,7 @@ namespace Monochrome_c
                         }
                     }
                 }
-                if (board.get_disk(0, 7) == 0)
+                if (board.get_disk(0, 7) == Others.BLANK)
                 {
                     for (int i = 1; board.get_disk(7 - i, 7) == color; i++)
                     {
@@ -311,9 +311,9 @@ namespace Monochrome_c
                     }
                 }
             }
-            if (board.get_disk(0, 7) == 0)
+            if (board.get_disk(0, 7) == Others.BLANK)
             {
-                if (board.get_disk(0, 0) == 0)
+                if (board.get_disk(0, 0) == Others.BLANK)
                 {
                     for (int i = 1; board.get_disk(0, i) == color; i++)
                     {
@@ -324,7 +324,7 @@ namespace Monochrome_c
                         }
                     }
                 }
-                if (board.get_disk(0, 0) == 0)
+                if (board.get_disk(0, 0) == Others.BLANK)
                 {
                     for (int i = 1; board.get_disk(0, 7 - i) == color; i++)
                     {
@@ -344,19 +344,19 @@ namespace Monochrome_c
             int term = 0;
             // X-squares are the diagonal neighbours of a corner; each one of this colour counts
             // only while its corner is empty. Range 0..4.
-            if (board.get_disk(0, 0) == 0 && board.get_disk(1, 1) == color)
+            if (board.get_disk(0, 0) == Others.BLANK && board.get_disk(1, 1) == color)
             {
                 term++;
             }
-            if (board.get_disk(7, 0) == 0 && board.get_disk(7 - 1, 1) == color)
+            if (board.get_disk(7, 0) == Others.BLANK && board.get_disk(7 - 1, 1) == color)
             {
                 term++;
             }
-            if (board.get_disk(7, 7) == 0 && board.get_disk(7 - 1, 7 - 1) == color)
+            if (board.get_disk(7, 7) == Others.BLANK && board.get_disk(7 - 1, 7 - 1) == color)
             {
                 term++;
             }
-            if (board.get_disk(0, 7) == 0 && board.get_disk(1, 7 - 1) == color)
+            if (board.get_disk(0, 7) == Others.BLANK && board.get_disk(1, 7 - 1) == color)
             {
                 term++;
             }
@@ -368,35 +368,35 @@ namespace Monochrome_c
             int term = 0;
             // C-squares are the two edge neighbours of each corner, counted only while that corner
             // is empty. Range 0..8.
-            if (board.get_disk(0, 0) == 0 && board.get_disk(1, 0) == color)
+            if (board.get_disk(0, 0) == Others.BLANK && board.get_disk(1, 0) == color)
             {
                 term++;
             }
-            if (board.get_disk(0, 0) == 0 && board.get_disk(0, 1) == color)
+            if (board.get_disk(0, 0) == Others.BLANK && board.get_disk(0, 1) == color)
             {
                 term++;
             }
-            if (board.get_disk(7, 0) == 0 && board.get_disk(7 - 1, 0) == color)
+            if (board.get_disk(7, 0) == Others.BLANK && board.get_disk(7 - 1, 0) == color)
             {
                 term++;
             }
-            if (board.get_disk(7, 0) == 0 && board.get_disk(7, 1) == color)
+            if (board.get_disk(7, 0) == Others.BLANK && board.get_disk(7, 1) == color)
             {
                 term++;
             }
-            if (board.get_disk(7, 7) == 0 && board.get_disk(7 - 1, 7) == color)
+            if (board.get_disk(7, 7) == Others.BLANK && board.get_disk(7 - 1, 7) == color)
             {
                 term++;
             }
-            if (board.get_disk(7, 7) == 0 && board.get_disk(7, 7 - 1) == color)
+            if (board.get_disk(7, 7) == Others.BLANK && board.get_disk(7, 7 - 1) == color)
             {
                 term++;
             }
-            if (board.get_disk(0, 7) == 0 && board.get_disk(1, 7) == color)
+            if (board.get_disk(0, 7) == Others.BLANK && board.get_disk(1, 7) == color)
             {
                 term++;
             }
-            if (board.get_disk(0, 7) == 0 && board.get_disk(0, 7 - 1) == color)
+            if (board.get_disk(0, 7) == Others.BLANK && board.get_disk(0, 7 - 1) == color)
             {
                 term++;
             }
@@ -408,7 +408,7 @@ namespace Monochrome_c
         /// </summary>
         public int per_evaluate(Board board)
         {
-            return (board.get_color() * (board.get_count(1) - board.get_count(-1)));
+            return (board.get_color() * (board.get_count(Others.BLACK) - board.get_count(Others.WHITE)));
         }
     }
 }
