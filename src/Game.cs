@@ -37,7 +37,7 @@ namespace Monochrome_c
             if (Others.play_flag)
             {
                 //もし現在の手番の人が人間であり、クリックした場所が盤面内であったなら
-                if ((this.board.get_color() == 1 && this.first_player.get_type() == 0 || this.board.get_color() == -1 && this.second_player.get_type() == 0) && (0 <= x && x < 8 && 0 <= y && y < 8))
+                if ((this.board.get_color() == Others.BLACK && this.first_player.get_type() == 0 || this.board.get_color() == Others.WHITE && this.second_player.get_type() == 0) && (0 <= x && x < 8 && 0 <= y && y < 8))
                     return this.board.put(x, y);
             }
 
@@ -154,7 +154,7 @@ namespace Monochrome_c
                 string result;
 
                 //勝敗計算 結果はメッセージボックスで表示する
-                int black = this.board.get_count(1), white = this.board.get_count(-1);
+                int black = this.board.get_count(Others.BLACK), white = this.board.get_count(Others.WHITE);
                 if (black == white) result = "引き分けです";
                 else
                 {
@@ -171,7 +171,7 @@ namespace Monochrome_c
             else if (this.board.pass()) MessageBox.Show("置ける場所が無いのでパスします", "パス");
 
             //そうで無い場合 つまり現在の手番の者がCPU且つ終局条件に至っていない場合
-            else if (this.first_player.get_type() > 0 && this.board.get_color() == 1 || this.second_player.get_type() > 0 && this.board.get_color() == -1)
+            else if (this.first_player.get_type() > 0 && this.board.get_color() == Others.BLACK || this.second_player.get_type() > 0 && this.board.get_color() == Others.WHITE)
             {
                 //置く箇所を決める
                 this.cpu_lobby();
@@ -193,7 +193,7 @@ namespace Monochrome_c
                 this.cpu_one();
                 return;
             }
-            else if (this.first_player.get_book() && color == 1 || this.second_player.get_book() && color == -1)
+            else if (this.first_player.get_book() && color == Others.BLACK || this.second_player.get_book() && color == Others.WHITE)
             {
                 Others.status1 = "定石";
 
@@ -207,17 +207,17 @@ namespace Monochrome_c
 
             // Exact endgame search starts when the move about to be played, turn+1, falls within
             // the last per moves of 60. For example, per 14 starts it at move 46.
-            if (60 - this.first_player.get_per() <= this.board.get_turn() + 1 && color == 1 || 60 - this.second_player.get_per() <= this.board.get_turn() + 1 && color == -1)
+            if (60 - this.first_player.get_per() <= this.board.get_turn() + 1 && color == Others.BLACK || 60 - this.second_player.get_per() <= this.board.get_turn() + 1 && color == Others.WHITE)
             {
                 Others.status1 = "探索中(終盤完全読み)";
                 this.cpu_perfect();
             }
-            else if (this.first_player.get_mid() > 0 && this.board.get_color() == 1 || this.second_player.get_mid() > 0 && this.board.get_color() == -1)
+            else if (this.first_player.get_mid() > 0 && this.board.get_color() == Others.BLACK || this.second_player.get_mid() > 0 && this.board.get_color() == Others.WHITE)
             {
                 Others.status1 = "探索中(中盤読み)";
                 this.cpu_middle();
             }
-            else if (this.first_player.get_mid() == 0 && color == 1 || this.second_player.get_mid() == 0 && color == -1)
+            else if (this.first_player.get_mid() == 0 && color == Others.BLACK || this.second_player.get_mid() == 0 && color == Others.WHITE)
             {
                 Others.status1 = "ランダム";
                 this.cpu_random();
@@ -241,7 +241,6 @@ namespace Monochrome_c
         /// </summary>
         public void cpu_one()
         {
-            int color = this.board.get_color();
             for (int vert = 0; vert < 8; vert++)
             {
                 for (int side = 0; side < 8; side++)
@@ -289,11 +288,10 @@ namespace Monochrome_c
             //探性局面の深さの取得
             int mid = this.first_player.get_mid();
             int mid2 = this.second_player.get_mid();
-            int color = this.board.get_color();
 
             // Takes the first player's depth only when black moves and that depth is above zero;
             // in every other case the second player's depth is used.
-            if (mid > 0 && this.board.get_color() == 1) depth = mid;
+            if (mid > 0 && this.board.get_color() == Others.BLACK) depth = mid;
             else depth = mid2;
 
             int best_x = 0;	//一番良い箇所の x 座標

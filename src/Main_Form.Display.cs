@@ -15,7 +15,7 @@ namespace Monochrome_c
 
             // The game must exist before the display methods below, which all read it.
             game = new Game();
-            point = (new Point());
+            point = new Point();
             ver_form = new Version_Form();
 
 
@@ -57,8 +57,8 @@ namespace Monochrome_c
             // human (player code 0). During a computer's move this block is skipped, so these
             // controls keep whatever state an earlier call gave them.
             if (!Others.play_flag ||
-                (Others.play_flag && ((game.get_first_player() == 0 && game.get_color() == 1)
-                                    || (game.get_second_player() == 0 && game.get_color() == -1))))
+                (Others.play_flag && ((game.get_first_player() == 0 && game.get_color() == Others.BLACK)
+                                    || (game.get_second_player() == 0 && game.get_color() == Others.WHITE))))
             {
 
                 // Stepping back one move and jumping to the start both need an undo history, so
@@ -773,8 +773,8 @@ namespace Monochrome_c
 
             // Only colour 1 counts as black; every other value, not just -1, shows the white
             // marker.
-            turn_black.Visible = (game.get_color() == 1);
-            turn_white.Visible = (!(game.get_color() == 1));
+            turn_black.Visible = game.get_color() == Others.BLACK;
+            turn_white.Visible = game.get_color() != Others.BLACK;
 
             // The shown move number is the stored turn plus one, so a stored turn of 0 appears as
             // 01 and a stored turn of 59 appears as 60.
@@ -867,7 +867,7 @@ namespace Monochrome_c
             // A side's count is read with 1 for black and -1 for white, the same colour codes
             // get_disk and get_color use. On this eight-by-eight board a count is at most 64, so
             // two digits are enough, and unlike the move number it is not capped.
-            temp = game.get_count(1);
+            temp = game.get_count(Others.BLACK);
             str = temp.ToString();
 
             // Same padding as the move number, so a count of 4 becomes "04" and lights black_2_0
@@ -945,7 +945,7 @@ namespace Monochrome_c
             }
 
 
-            temp = game.get_count(-1);
+            temp = game.get_count(Others.WHITE);
             str = temp.ToString();
 
             // Same two-digit scheme for white, so a count of 12 lights white_2_1 and white_1_2.

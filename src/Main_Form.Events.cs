@@ -369,7 +369,7 @@ namespace Monochrome_c {
             // non-zero player (color 1 is the first player, -1 the second). Control goes back to
             // the last position where a player 0 side moves, and turn 0 is the floor.
             game.undo();
-            while (((game.get_color() == 1 && game.get_first_player() != 0) || (game.get_color() == -1 && game.get_second_player() != 0)) &&
+            while (((game.get_color() == Others.BLACK && game.get_first_player() != 0) || (game.get_color() == Others.WHITE && game.get_second_player() != 0)) &&
                     game.get_turn() > 0 && game.undo()) {
                 log_remove();
             }
@@ -392,7 +392,7 @@ namespace Monochrome_c {
                 } else if (Others.turn_changer != game.get_color() && !game.get_end()) {
                     // While a side with player > 0 is thinking, the controls that change or browse
                     // the game are disabled. menu_display re-enables them afterwards.
-                    if ((game.get_first_player() > 0 && game.get_color() == 1) || (game.get_second_player() > 0 && game.get_color() == -1)) {
+                    if ((game.get_first_player() > 0 && game.get_color() == Others.BLACK) || (game.get_second_player() > 0 && game.get_color() == Others.WHITE)) {
                         menu_last_put.Enabled = menu_movilty.Enabled = menu_new_game.Enabled = tool_new_game.Enabled =
                             menu_return.Enabled = tool_return.Enabled = menu_start.Enabled = tool_start.Enabled =
                             menu_back.Enabled = tool_back.Enabled = menu_forward.Enabled = tool_forward.Enabled =

@@ -27,7 +27,7 @@ namespace Monochrome_c
         public const int BLACK = 1;
         public const int WHITE = -1;
 
-        static System.Configuration.Configuration config = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None);
+        static Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
 
         //共有変数　逐一、どの処理かを判別しにくいときはこれにします
         public static string status1="";
